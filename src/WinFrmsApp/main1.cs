@@ -603,7 +603,7 @@ namespace WinFrmsApp {
   //------- SetDirectory Security
   void SetDirectorySecurity(string linePath)
   { DirectoryInfo Dir = new DirectoryInfo(linePath);
-		if(Dir.Exists){
+		if(Dir.Exists && Environment.OSVersion.Platform == PlatformID.Win32NT){
 			DirectorySecurity Acl = Directory.GetAccessControl(linePath);
 
 			// Gives the local "Users" group full control that is inherited by subfolders and

@@ -1,0 +1,8 @@
+using System.Windows.Forms;
+
+namespace WinFrmsApp
+{
+    public class FrmNote : Form
+    {
+    }
+}
