@@ -1,0 +1,86 @@
+using System;
+using System.IO;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+
+[assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
+
+namespace TMS205Light.Tests
+{
+    /// <summary>
+    /// Runs the program's own main window against the board stand-in, with the readings file,
+    /// board log, alarm and relay logs and data logs in a folder of the test's own.
+    /// </summary>
+    public abstract class ProgramTest : IDisposable
+    {
+        const BindingFlags Any = BindingFlags.Instance | BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic;
+        protected readonly string Dir;
+        internal readonly WinFrmsApp.Properties.Settings s = WinFrmsApp.Properties.Settings.Default;
+        protected WinFrmsApp.main1 Main;
+
+        protected ProgramTest()
+        {
+            Dir = Path.Combine(Path.GetTempPath(), "tms-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(Dir);
+            Environment.CurrentDirectory = Dir;
+            Environment.SetEnvironmentVariable("TMS_BOARD_PORT", "COM3");
+            Environment.SetEnvironmentVariable("TMS_BOARD_FILE", Path.Combine(Dir, "board.txt"));
+            Environment.SetEnvironmentVariable("TMS_BOARD_LOG", Path.Combine(Dir, "board.log"));
+            Environment.SetEnvironmentVariable("TMS_SHUTDOWN_LOG", Path.Combine(Dir, "shutdown.log"));
+            s.Reset();
+            s.LogFolder = Dir;
+            s.LogPath = Path.Combine(Dir, "TMS");
+            s.LogFile = s.LogPath + ".log";
+            s.Save();
+        }
+
+        public void Dispose()
+        {
+            if (Main != null) Main.Dispose();
+            nsTms.stSystem.sTestPmp = false;
+        }
+
+        /// <summary>Writes the board's readings file, e.g. "board 1\ntemp 35".</summary>
+        protected void Board(string readings) { File.WriteAllText(Path.Combine(Dir, "board.txt"), readings); }
+
+        protected string[] BoardLog()
+        {
+            string f = Path.Combine(Dir, "board.log");
+            return File.Exists(f) ? File.ReadAllLines(f) : new string[0];
+        }
+
+        /// <summary>Creates the main window as Program.Main does, after the board is written.</summary>
+        protected void Start(string readings)
+        {
+            Board(readings);
+            Main = new WinFrmsApp.main1();
+        }
+
+        /// <summary>Waits for the board's next display frame and runs the timers that take it in.</summary>
+        protected void NextFrame()
+        {
+            Tick(Main, "timeCOM_Tick");
+            Thread.Sleep(1100);
+            Tick(Main, "timeCOM_Tick");
+            Tick(Main, "timeDisplay_Tick");
+        }
+
+        protected static T Get<T>(object o, string name)
+        {
+            Type t = o as Type ?? o.GetType();
+            FieldInfo f = t.GetField(name, Any);
+            return (T)(f != null ? f.GetValue(o is Type ? null : o) : t.GetProperty(name, Any).GetValue(o is Type ? null : o));
+        }
+
+        protected static string Text(object o, string control) { return Get<Control>(o, control).Text; }
+
+        protected static object Call(object o, string name, params object[] args)
+        {
+            Type t = o as Type ?? o.GetType();
+            return t.GetMethod(name, Any).Invoke(o is Type ? null : o, args);
+        }
+
+        protected static void Tick(object o, string handler) { Call(o, handler, null, EventArgs.Empty); }
+    }
+}
