@@ -33,6 +33,12 @@ namespace TMS205Light.Tests
             s.LogPath = Path.Combine(Dir, "TMS");
             s.LogFile = s.LogPath + ".log";
             s.Save();
+            // The program's state as a fresh process has it.
+            Array.Clear(nsTms.stData.rTemp, 0, 10);
+            Array.Clear(nsTms.stData.rPump, 0, 2);
+            Array.Clear(nsTms.stData.rFlow, 0, 2);
+            Array.Clear(nsTms.stSend.intSetup, 0, 40);
+            Array.Clear(nsTms.stReceive.intDisplay, 0, 26);
         }
 
         public void Dispose()

@@ -165,12 +165,12 @@ namespace WinFrmsApp
                 stSystem.sPwSet = false;
                 // Frame slots 23 to 28 are fans 1 to 6 and 29 to 30 are pumps 1 to 2, matching the
                 // order uSendTMSSetup writes them.
-                stSend.intSetup[23] = 100; s.Fanpw0 = 100;
-                stSend.intSetup[24] = 100; s.Fanpw1 = 100;
-                stSend.intSetup[25] = 100; s.Fanpw2 = 100;
-                stSend.intSetup[26] = 100; s.Fanpw3 = 100;
-                stSend.intSetup[27] = 100; s.Fanpw4 = 100;
-                stSend.intSetup[28] = 100; s.Fanpw5 = 100;
+                stSend.intSetup[23] = 100; s.Fanpw1 = 100;
+                stSend.intSetup[24] = 100; s.Fanpw2 = 100;
+                stSend.intSetup[25] = 100; s.Fanpw3 = 100;
+                stSend.intSetup[26] = 100; s.Fanpw4 = 100;
+                stSend.intSetup[27] = 100; s.Fanpw5 = 100;
+                stSend.intSetup[28] = 100; s.Fanpw6 = 100;
                 stSend.intSetup[29] = 31; s.Pmppw1 = 31;
                 stSend.intSetup[30] = 31; s.Pmppw2 = 31;
                 // Slot 36 toggles between 1 and 2 while an alarm persists and AlarmOn is set, so

@@ -693,8 +693,8 @@ namespace WinFrmsApp
         {
             int[] tShowT = { s.AlarmT1, s.AlarmT2, s.AlarmT3, s.AlarmT4, s.AlarmT5, s.AlarmT6, s.AlarmT7, s.AlarmT8, s.AlarmT9, s.AlarmT10 };
             bool[] tShowChT = { s.ChAlarmT1, s.ChAlarmT2, s.ChAlarmT3, s.ChAlarmT4, s.ChAlarmT5, s.ChAlarmT6, s.ChAlarmT7, s.ChAlarmT8, s.ChAlarmT9, s.ChAlarmT10 };
-            int[] tRelayT = { s.AlarmT1, s.AlarmT2, s.AlarmT3, s.AlarmT4, s.AlarmT5, s.AlarmT6, s.AlarmT7, s.AlarmT8, s.AlarmT9, s.AlarmT10 };
-            bool[] tRelayChT = { s.ChAlarmT1, s.ChAlarmT2, s.ChAlarmT3, s.ChAlarmT4, s.ChAlarmT5, s.ChAlarmT6, s.ChAlarmT7, s.ChAlarmT8, s.ChAlarmT9, s.ChAlarmT10 };
+            int[] tRelayT = { s.RelayT1, s.RelayT2, s.RelayT3, s.RelayT4, s.RelayT5, s.RelayT6, s.RelayT7, s.RelayT8, s.RelayT9, s.RelayT10 };
+            bool[] tRelayChT = { s.ChRelayT1, s.ChRelayT2, s.ChRelayT3, s.ChRelayT4, s.ChRelayT5, s.ChRelayT6, s.ChRelayT7, s.ChRelayT8, s.ChRelayT9, s.ChRelayT10 };
 
             int i;
             for(i=0;i<10;i++)
