@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Linq;
 using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
@@ -45,6 +46,7 @@ namespace TMS205Light.Tests
         {
             if (Main != null) Main.Dispose();
             nsTms.stSystem.sTestPmp = false;
+            nsTms.stSystem.sActFrmRelay = false;
         }
 
         /// <summary>Writes the board's readings file, e.g. "board 1\ntemp 35".</summary>
@@ -88,5 +90,33 @@ namespace TMS205Light.Tests
         }
 
         protected static void Tick(object o, string handler) { Call(o, handler, null, EventArgs.Empty); }
+
+        /// <summary>
+        /// Runs open, which shows a form of type T as a dialog, and hands that form to use while it
+        /// is open; the form is closed afterwards if use left it open.
+        /// </summary>
+        protected static void WhileOpen<T>(Action open, Action<T> use) where T : Form
+        {
+            System.Windows.Forms.Timer t = new System.Windows.Forms.Timer { Interval = 100 };
+            Exception err = null;
+            bool done = false;
+            t.Tick += (o, e) =>
+            {
+                T f = Application.OpenForms.OfType<T>().FirstOrDefault(x => x.Visible);
+                if (f == null || done) return;
+                done = true;
+                t.Stop();
+                try { use(f); } catch (Exception x) { err = x; }
+                if (!f.IsDisposed && f.Visible) f.Close();
+            };
+            t.Start();
+            open();
+            t.Stop();
+            if (err != null) throw err;
+            Xunit.Assert.True(done, typeof(T).Name + " was not shown");
+        }
+
+        /// <summary>Clicks a button of a form through its Click handler.</summary>
+        protected static void Click(object form, string button) { Get<Button>(form, button).PerformClick(); }
     }
 }
