@@ -377,7 +377,7 @@ namespace WinFrmsApp
         }
         /// <summary>
         /// Flow is the raw count from receive slots 20 and 21 times a rate chosen by the flow and
-        /// tube codes in send slots 31 to 34; channel 1 uses 31 and 32, channel 2 uses 33 and 34.
+        /// tube codes in send slots 31 to 34; channel 1 uses 31 and 33, channel 2 uses 32 and 34.
         /// </summary>
         private void uViewFlow()
         {
@@ -399,8 +399,8 @@ namespace WinFrmsApp
                     labflv[i].ForeColor = Color.FromArgb(128, 128, 255);
                 }
                 tmp = stReceive.intDisplay[i + 20];
-                tmp1 = stSend.intSetup[i * 2 + 31];
-                tmp2 = stSend.intSetup[i * 2 + 32];
+                tmp1 = stSend.intSetup[i + 31];
+                tmp2 = stSend.intSetup[i + 33];
                 fTmp = (float)tmp * (float)Tms.uFlowTorRate(tmp1, tmp2);
                 stData.rFlow[i] = fTmp;
                 if (fTmp > 0)
