@@ -58,11 +58,16 @@ namespace TMS205Light.Tests
             return File.Exists(f) ? File.ReadAllLines(f) : new string[0];
         }
 
-        /// <summary>Creates the main window as Program.Main does, after the board is written.</summary>
+        /// <summary>
+        /// Creates the main window as Program.Main does, after the board is written. Its timers are
+        /// stopped, so that they do not tick in a dialog's message loop; a test runs their handlers.
+        /// </summary>
         protected void Start(string readings)
         {
             Board(readings);
             Main = new WinFrmsApp.main1();
+            foreach (string t in new[] { "timeCOM", "timeDisplay", "timeGraph", "timSearch", "timeLog" })
+                Get<System.Windows.Forms.Timer>(Main, t).Enabled = false;
         }
 
         /// <summary>Waits for the board's next display frame and runs the timers that take it in.</summary>
