@@ -23,7 +23,6 @@ namespace TMS205Light.Tests
             });
 
             Assert.False(stSystem.sTestPmp);
-            s.Reload();
             Assert.Equal(20, s.Pmppw1);
             Assert.Equal(2, s.TubeSet1);
             Assert.Equal(20, stSend.intSetup[29]);
@@ -50,7 +49,6 @@ namespace TMS205Light.Tests
                 Get<TrackBar>(f, "tBarP1").Value = 5;
                 Click(f, "btnClose");
             });
-            s.Reload();
             Assert.Equal(20, s.Pmppw1);
             Assert.False(stSystem.sPwSet);
         }

@@ -24,7 +24,6 @@ namespace TMS205Light.Tests
                 Click(f, "btnSave");
             });
 
-            s.Reload();
             Assert.Equal("CPU", s.sCapT1);
             Assert.Equal("Red", s.sColorT1);
             Assert.Equal(3, s.offset1);

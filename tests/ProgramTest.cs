@@ -1,4 +1,6 @@
 using System;
+using System.ComponentModel;
+using System.Configuration;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -29,7 +31,10 @@ namespace TMS205Light.Tests
             Environment.SetEnvironmentVariable("TMS_BOARD_FILE", Path.Combine(Dir, "board.txt"));
             Environment.SetEnvironmentVariable("TMS_BOARD_LOG", Path.Combine(Dir, "board.log"));
             Environment.SetEnvironmentVariable("TMS_SHUTDOWN_LOG", Path.Combine(Dir, "shutdown.log"));
-            s.Reset();
+            // Each setting back to its default in memory: Mono's Reset and Reload may read a stale
+            // copy of the file that was written a moment before.
+            foreach (SettingsProperty p in s.Properties)
+                s[p.Name] = TypeDescriptor.GetConverter(p.PropertyType).ConvertFromInvariantString((string)p.DefaultValue);
             s.LogFolder = Dir;
             s.LogPath = Path.Combine(Dir, "TMS");
             s.LogFile = s.LogPath + ".log";
@@ -74,7 +79,7 @@ namespace TMS205Light.Tests
         protected void NextFrame()
         {
             Tick(Main, "timeCOM_Tick");
-            Thread.Sleep(1100);
+            for (int i = 0; i < 60 && Get<string>(Main, "mHex").Length < 78; i++) Thread.Sleep(50);
             Tick(Main, "timeCOM_Tick");
             Tick(Main, "timeDisplay_Tick");
         }

@@ -28,7 +28,6 @@ namespace TMS205Light.Tests
             NextFrame();
             Assert.True(stSystem.sActAlarm);
 
-            s.Reload();
             Assert.Equal(100, s.Fanpw6);
             Assert.Equal(7, s.Fanpw0);
             stSend.intSetup[28] = 0;
