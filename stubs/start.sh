@@ -13,4 +13,4 @@ cd "$work"
 export TMS_BOARD_FILE=${TMS_BOARD_FILE:-$work/board.txt}
 export TMS_BOARD_LOG=${TMS_BOARD_LOG:-$work/board.log}
 [ -f "$TMS_BOARD_FILE" ] || cp "$stubs/board.txt" "$TMS_BOARD_FILE"
-exec mono "$root/src/bin/Debug/net48/TMS205Light.exe"
+exec "$TMS_RUNTIME" "$root/src/bin/Debug/net48/TMS205Light.exe"

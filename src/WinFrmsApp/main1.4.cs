@@ -51,6 +51,7 @@ namespace WinFrmsApp
                 nsTms.stSystem.sActGraph = m;             
                 nsTms.stSystem.sActAuto = false;
             }
+            s.Save();
             // The graph is redrawn straight away so the new choice shows without waiting for a
             // tick.
             uGrapDrawing(true);
