@@ -105,14 +105,14 @@ namespace TMS205Light.Tests
         /// Runs open, which shows a form of type T as a dialog, and hands that form to use while it
         /// is open; the form is closed afterwards if use left it open.
         /// </summary>
-        protected static void WhileOpen<T>(Action open, Action<T> use) where T : Form
+        protected static void WhileOpen<T>(Action open, Action<T> use, string title = null) where T : Form
         {
             System.Windows.Forms.Timer t = new System.Windows.Forms.Timer { Interval = 100 };
             Exception err = null;
             bool done = false;
             t.Tick += (o, e) =>
             {
-                T f = Application.OpenForms.OfType<T>().FirstOrDefault(x => x.Visible);
+                T f = Application.OpenForms.OfType<T>().FirstOrDefault(x => x.Visible && (title == null || x.Text == title));
                 if (f == null || done) return;
                 done = true;
                 t.Stop();
@@ -124,6 +124,40 @@ namespace TMS205Light.Tests
             t.Stop();
             if (err != null) throw err;
             Xunit.Assert.True(done, typeof(T).Name + " was not shown");
+        }
+
+        /// <summary>
+        /// Runs a on a thread of its own, for what ends with Application.Exit, so that the quit it
+        /// posts does not end a later test's dialog.
+        /// </summary>
+        protected static void OnOwnThread(Action a)
+        {
+            Exception err = null;
+            Thread t = new Thread(() => { try { a(); } catch (Exception x) { err = x; } });
+            t.SetApartmentState(ApartmentState.STA);
+            t.Start();
+            t.Join();
+            // Mono's Application.Exit ends this thread's next message loop too; a blank dialog takes it.
+            using (Form f = new Form())
+            {
+                System.Windows.Forms.Timer c = new System.Windows.Forms.Timer { Interval = 100 };
+                c.Tick += (o, e) => { if (f.Visible) { c.Stop(); f.Close(); } };
+                c.Start();
+                f.ShowDialog();
+                c.Stop();
+            }
+            if (err != null) throw err;
+        }
+
+        /// <summary>Presses a message box's button, e.g. "No".</summary>
+        protected static void Answer(Form box, string button)
+        {
+            box.Controls.OfType<Button>().First(b => b.Text.Replace("&", "") == button).PerformClick();
+        }
+
+        protected static void Set(object o, string field, object value)
+        {
+            o.GetType().GetField(field, Any).SetValue(o, value);
         }
 
         /// <summary>Clicks a button of a form through its Click handler.</summary>
