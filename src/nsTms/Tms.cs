@@ -116,7 +116,7 @@ namespace nsTms
                 case 26: return "9.29v";
                 case 27: return "9.60v";
                 case 28: return "10.01v";
-                case 29: return "10.58";
+                case 29: return "10.58v";
                 case 30: return "11.40v";
                 case 31: return "12.73v";
                 default: return "";
