@@ -71,10 +71,10 @@ namespace WinFrmsApp
 
                 if (!nsTms.stSystem.sExtBoard && ((i >= 5 && i < 10) || (i >= 13 && i < 16) || i == 17 || i == 19))
                 {
-                    foreach (Control c in new Control[] { txtName[i], btnColor[i], chkGraph[i], i < 10 ? numOffset[i] : null })
-                    {
-                        if (c != null) c.Visible = false;
-                    }
+                    txtName[i].Visible = false;
+                    btnColor[i].Visible = false;
+                    chkGraph[i].Visible = false;
+                    if (i < 10) numOffset[i].Visible = false;
                 }
             }
 
