@@ -46,6 +46,9 @@ namespace TMS205Light.Tests
             Assert.Equal("Fans (RPM)", Text(Main, "labGpCap"));
             Assert.Equal(2, s.sGraphItem);
 
+            Tick(Main, "StpMnuflow_Click");
+            Assert.Equal("1.00", Text(Main, "LabUt2"));
+
             Tick(Main, "StpMnu20_Click");
             Assert.True(stSystem.sActAuto);
             Assert.Equal(0, s.sGraphItem);

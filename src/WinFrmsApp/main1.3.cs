@@ -134,7 +134,7 @@ namespace WinFrmsApp
                         tUt[i] = ((i * 1000).ToString("#,#"));
                         break;
                     case 4:
-                        tUt[i] = (i.ToString() + "0.00");
+                        tUt[i] = (i.ToString() + ".00");
                         break;
                 }
             }
