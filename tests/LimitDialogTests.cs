@@ -28,6 +28,10 @@ namespace TMS205Light.Tests
             Assert.True(s.AlarmGrp);
             Assert.Equal(70, stSystem.sAlarmT[0]);
             Assert.Equal(450, stSystem.sAlarmP[0]);
+
+            s.UnitFlow = false;   // in GPM, saving the shown flow limit keeps the stored LPM
+            WhileOpen<WinFrmsApp.frmalarm>(() => Call(Main, "mBtnRun", 2), f => Click(f, "btnSave"));
+            Assert.Equal(0.5f, s.AlarmFL1);
         }
 
         [Fact]

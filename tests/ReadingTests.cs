@@ -36,8 +36,8 @@ namespace TMS205Light.Tests
             NextFrame();
             NextFrame();
             Assert.Equal(35, stSystem.sGrpT[0, 60]);
-            Assert.Equal(35, stSystem.sGrpT[0, 58]);   // the newest stands in 59 and 60
-            Assert.Equal(0, stSystem.sGrpT[0, 57]);
+            Assert.Equal(35, stSystem.sGrpT[0, 59]);   // two samples, in 59 and 60
+            Assert.Equal(0, stSystem.sGrpT[0, 58]);
             Assert.Equal(1200, stSystem.sGrpF[0, 60]);
 
             Tick(Main, "StpMnufan_Click");

@@ -358,10 +358,10 @@ namespace WinFrmsApp
             else
             {
                 fl_unit = "GPM";
-                // Flow limits are stored in LPM. They are divided by 3.7853 to show GPM. Example:
-                // a stored value of 10 displays as 2.6.
-                txtBoxFL1.Text = (s.AlarmFL1 / 3.7853d).ToString("0.0");
-                txtBoxFL2.Text = (s.AlarmFL2 / 3.7853d).ToString("0.0");
+                // Flow limits are stored in LPM. They are divided by 3.7853 to show GPM, to two
+                // decimals so that saving gives back the stored value. Example: 10 displays as 2.64.
+                txtBoxFL1.Text = (s.AlarmFL1 / 3.7853d).ToString("0.00");
+                txtBoxFL2.Text = (s.AlarmFL2 / 3.7853d).ToString("0.00");
             }
             labUnitFL1.Text = fl_unit;
             labUnitFL2.Text = fl_unit;
@@ -388,27 +388,6 @@ namespace WinFrmsApp
                 return;
             }
 
-            // The pump and flow limits for unit 1 are written to the settings and to the live
-            // state here. If the unit 2 fields then fail validation, those unit 1 changes remain
-            // in memory but are not saved.
-            s.AlarmP1 = nsTms.Tms.uIntTxtNum(txtBoxP1.Text);
-
-            float flowrate = Convert.ToSingle(txtBoxFL1.Text);
-            if (s.UnitFlow)
-            {
-                s.AlarmFL1 = flowrate;
-            }
-            else
-            {
-                // GPM input is converted back to LPM with 3.78 and rounded to one decimal before
-                // it is stored. This is not the exact inverse of the 3.7853 used for display.
-                // Example: 2.6 GPM is stored as 9.8, not 10.
-                s.AlarmFL1 = Convert.ToSingle((flowrate * 3.78f).ToString("0.0"));
-            }
-
-            nsTms.stSystem.sAlarmP[0] = s.AlarmP1;
-            nsTms.stSystem.sAlarmFL[0] = s.AlarmFL1;
-
             if (nsTms.stSystem.sExtBoard)
             {
                 if (nsTms.Tms.uChkTxtNum(txtBoxP2.Text) == false)
@@ -424,7 +403,27 @@ namespace WinFrmsApp
                     txtBoxFL2.Focus();
                     return;
                 }
+            }
 
+            s.AlarmP1 = nsTms.Tms.uIntTxtNum(txtBoxP1.Text);
+
+            float flowrate = Convert.ToSingle(txtBoxFL1.Text);
+            if (s.UnitFlow)
+            {
+                s.AlarmFL1 = flowrate;
+            }
+            else
+            {
+                // GPM input is converted back to LPM with the 3.7853 used for display and rounded
+                // to one decimal before it is stored. Example: 2.64 GPM is stored as 10.
+                s.AlarmFL1 = Convert.ToSingle((flowrate * 3.7853f).ToString("0.0"));
+            }
+
+            nsTms.stSystem.sAlarmP[0] = s.AlarmP1;
+            nsTms.stSystem.sAlarmFL[0] = s.AlarmFL1;
+
+            if (nsTms.stSystem.sExtBoard)
+            {
                 s.AlarmP2 = nsTms.Tms.uIntTxtNum(txtBoxP2.Text);
 
                 float flowrate2 = Convert.ToSingle(txtBoxFL2.Text);
@@ -434,7 +433,7 @@ namespace WinFrmsApp
                 }
                 else
                 {
-                    s.AlarmFL2 = Convert.ToSingle((flowrate2 * 3.78f).ToString("0.0"));
+                    s.AlarmFL2 = Convert.ToSingle((flowrate2 * 3.7853f).ToString("0.0"));
                 }
 
                 nsTms.stSystem.sAlarmP[1] = s.AlarmP2;

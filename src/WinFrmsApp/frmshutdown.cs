@@ -227,9 +227,9 @@ namespace WinFrmsApp
       {
         fUnit = "GPM";
         // Flow limits are stored in LPM. In GPM mode the value is divided by 3.7853 for display,
-        // so 37.9 LPM shows as "10.0".
-        txtBoxFL1.Text = (s.RelayFL1 / 3.7853).ToString("0.0");
-        txtBoxFL2.Text = (s.RelayFL2 / 3.7853).ToString("0.0");
+        // to two decimals so that saving gives back the stored value: 37.9 LPM shows as "10.01".
+        txtBoxFL1.Text = (s.RelayFL1 / 3.7853).ToString("0.00");
+        txtBoxFL2.Text = (s.RelayFL2 / 3.7853).ToString("0.00");
       }
       labUnitFL1.Text = fUnit;
       labUnitFL2.Text = fUnit;
@@ -367,25 +367,8 @@ namespace WinFrmsApp
         return;
       }
 
-      // Validation runs before any setting is written, so a bad Pump1 or Flowmeter1 entry returns
-      // without changing anything.
-      s.RelayP1 = Tms.uIntTxtNum(txtBoxP1.Text);
-      float val = Convert.ToSingle(txtBoxFL1.Text);
-      if (s.UnitFlow == false)
-      {
-        // The GPM entry is converted back to LPM with 3.78, not the 3.7853 used for display, and
-        // then rounded to one decimal. Example: 10.0 GPM is stored as 37.8, not 37.9, so saving
-        // repeatedly can slowly shift the value.
-        float tm = (val * 3.78f);
-        val = Convert.ToSingle(tm.ToString("0.0"));
-      }
-      s.RelayFL1 = val;
-
-      // option board - extra 5CH
       if (stSystem.sExtBoard)
       {
-        // A bad Pump2 or Flowmeter2 entry returns after RelayP1 and RelayFL1 are already set in
-        // memory. They are saved by s.Save() only on a later successful save.
         if (Tms.uChkTxtNum(txtBoxP2.Text) == false)
         {
           uMsgBox(0);
@@ -399,12 +382,29 @@ namespace WinFrmsApp
           txtBoxFL2.Focus();
           return;
         }
+      }
 
+      // Validation runs before any setting is written, so a bad pump or flowmeter entry returns
+      // without changing anything.
+      s.RelayP1 = Tms.uIntTxtNum(txtBoxP1.Text);
+      float val = Convert.ToSingle(txtBoxFL1.Text);
+      if (s.UnitFlow == false)
+      {
+        // The GPM entry is converted back to LPM with the 3.7853 used for display, and then
+        // rounded to one decimal. Example: 10.01 GPM is stored as 37.9.
+        float tm = (val * 3.7853f);
+        val = Convert.ToSingle(tm.ToString("0.0"));
+      }
+      s.RelayFL1 = val;
+
+      // option board - extra 5CH
+      if (stSystem.sExtBoard)
+      {
         s.RelayP2 = Tms.uIntTxtNum(txtBoxP2.Text);
         val = Convert.ToSingle(txtBoxFL2.Text);
         if (s.UnitFlow == false)
         {
-          val = Convert.ToSingle((val * 3.78f).ToString("0.0"));
+          val = Convert.ToSingle((val * 3.7853f).ToString("0.0"));
         }
         s.RelayFL2 = val;
       }

@@ -76,6 +76,7 @@ namespace WinFrmsApp
                     uDrawFlow(g);
                     break;
             }
+            g.Dispose();
         }
 
         /// <summary>
@@ -151,7 +152,7 @@ namespace WinFrmsApp
         }
 
         /// <summary>
-        /// Appends the newest reading at column 60 and then shifts every column one step left, so
+        /// Shifts every column one step left and then appends the newest reading at column 60, so
         /// column 0 is the oldest of 61 samples and column 60 the newest. Only the channels present
         /// on the board are touched: 10/6/2/2 with the extension board, 5/3/1/1 without.
         /// </summary>
@@ -173,6 +174,27 @@ namespace WinFrmsApp
                 tf = 3;
                 tfl = 1;
                 tp = 1;
+            }
+            // The shift runs before column 60 is written, so the previous sample moves into column
+            // 59 and the new one stands only in column 60.
+            for (int j = 0; j < 60; j++)
+            {
+                for (i = 0; i < tt; i++)
+                {
+                    nsTms.stSystem.sGrpT[i, j] = nsTms.stSystem.sGrpT[i, j + 1];
+                }
+                for (i = 0; i < tf; i++)
+                {
+                    nsTms.stSystem.sGrpF[i, j] = nsTms.stSystem.sGrpF[i, j + 1];
+                }
+                for (i = 0; i < tp; i++)
+                {
+                    nsTms.stSystem.sGrpP[i, j] = nsTms.stSystem.sGrpP[i, j + 1];
+                }
+                for (i = 0; i < tfl; i++)
+                {
+                    nsTms.stSystem.sGrpFL[i, j] = nsTms.stSystem.sGrpFL[i, j + 1];
+                }
             }
             for (i = 0; i < tt; i ++)
             {
@@ -201,27 +223,6 @@ namespace WinFrmsApp
             for (i = 0; i < tfl; i ++)
             {
                 nsTms.stSystem.sGrpFL[i, 60] = nsTms.stData.rFlow[i];
-            }
-            // The shift must run after column 60 is written. Otherwise the new sample would not
-            // move into column 59 until the next cycle.
-            for (int j = 0; j < 60; j++)
-            {
-                for (i = 0; i < tt; i++)
-                {
-                    nsTms.stSystem.sGrpT[i, j] = nsTms.stSystem.sGrpT[i, j + 1];
-                }
-                for (i = 0; i < tf; i++)
-                {
-                    nsTms.stSystem.sGrpF[i, j] = nsTms.stSystem.sGrpF[i, j + 1];
-                }
-                for (i = 0; i < tp; i++)
-                {
-                    nsTms.stSystem.sGrpP[i, j] = nsTms.stSystem.sGrpP[i, j + 1];
-                }
-                for (i = 0; i < tfl; i++)
-                {
-                    nsTms.stSystem.sGrpFL[i, j] = nsTms.stSystem.sGrpFL[i, j + 1];
-                }
             }
         }
 
@@ -276,6 +277,7 @@ namespace WinFrmsApp
                 y = 3 + i * 14;
                 g.DrawLine(p, 3, y, 363, y);
             }
+            p.Dispose();
         }
 
         /// <summary>
@@ -316,6 +318,7 @@ namespace WinFrmsApp
                             g.DrawLine(p, x1, y1, x2, y2);
                         }
                     }
+                    p.Dispose();
                 }
             }
         }
@@ -353,6 +356,7 @@ namespace WinFrmsApp
                             g.DrawLine(p, x1, y1, x2, y2);
                         }
                     }
+                    p.Dispose();
                 }
             }
         }
@@ -388,6 +392,7 @@ namespace WinFrmsApp
                             g.DrawLine(p, x1, y1, x2, y2);
                         }
                     }
+                    p.Dispose();
                 }
             }
         }
@@ -425,6 +430,7 @@ namespace WinFrmsApp
                             g.DrawLine(p, x1, y1, x2, y2);
                         }
                     }
+                    p.Dispose();
                 }
             }
         }
@@ -468,6 +474,7 @@ namespace WinFrmsApp
                         }
                     }
                     pYtmp[i, 60] = nsTms.stSystem.sGrpT[i, 60];
+                    p.Dispose();
                 }
              }
          }
@@ -500,13 +507,14 @@ namespace WinFrmsApp
                         y1 = 129 - Convert.ToInt32(nsTms.stSystem.sGrpF[i, j] / 71.4f);
                         y2 = 129 - Convert.ToInt32(nsTms.stSystem.sGrpF[i, j + 1] / 71.4f);
                         pYfan[i, j] = nsTms.stSystem.sGrpF[i, j];
-                        if (nsTms.stSystem.sGrpF[i, j] > 0 && nsTms.stSystem.sGrpF[i, j] + 1 > 0)
+                        if (nsTms.stSystem.sGrpF[i, j] > 0 && nsTms.stSystem.sGrpF[i, j + 1] > 0)
                         {
                             g.DrawLine(p, x1, y1, x2, y2);
                         }
                     }
 
                     pYfan[i, 60] = nsTms.stSystem.sGrpF[i, 60];
+                    p.Dispose();
                 }
             }
          }
@@ -539,13 +547,14 @@ namespace WinFrmsApp
                         y1 = 129 - Convert.ToInt32(nsTms.stSystem.sGrpP[i, j] / 71.4f);
                         y2 = 129 - Convert.ToInt32(nsTms.stSystem.sGrpP[i, j + 1] / 71.4f);
                         pYpmp[i, j] = nsTms.stSystem.sGrpP[i, j];
-                        if (nsTms.stSystem.sGrpP[i, j] > 0 && nsTms.stSystem.sGrpP[i, j] + 1 > 0)
+                        if (nsTms.stSystem.sGrpP[i, j] > 0 && nsTms.stSystem.sGrpP[i, j + 1] > 0)
                         {
                             g.DrawLine(p, x1, y1, x2, y2);
                         }
                     }
 
                     pYpmp[i, 60] = nsTms.stSystem.sGrpP[i, 60];
+                    p.Dispose();
                 }
             }
         }
@@ -578,12 +587,13 @@ namespace WinFrmsApp
                         y1 = 129 - Convert.ToInt32(nsTms.stSystem.sGrpFL[i, j] * 14f);
                         y2 = 129 - Convert.ToInt32(nsTms.stSystem.sGrpFL[i, j + 1] * 14f);
                         pYflow[i, j] = nsTms.stSystem.sGrpFL[i, j];
-                        if (nsTms.stSystem.sGrpFL[i, j] > 0 && nsTms.stSystem.sGrpFL[i, j] + 1 > 0)
+                        if (nsTms.stSystem.sGrpFL[i, j] > 0 && nsTms.stSystem.sGrpFL[i, j + 1] > 0)
                         {
                             g.DrawLine(p, x1, y1, x2, y2);
                         }
                     }
                     pYflow[i, 60] = nsTms.stSystem.sGrpFL[i, 60];
+                    p.Dispose();
                 }
             }
         }
@@ -1011,6 +1021,7 @@ namespace WinFrmsApp
                 if (f.GetType() == frm.GetType())
                 {
                     isOpen = true;
+                    frm = f;    // the open form is the one brought to the front
                 }
             }
 

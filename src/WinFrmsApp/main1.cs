@@ -18,6 +18,7 @@ namespace WinFrmsApp {
 		Properties.Settings s = Properties.Settings.Default;
 
 		string mHex = "";
+		readonly object mHexLock = new object();   // mHex is filled by the serial thread, read and cleared by the timers
 		int pChkSumErr = 0;
 		string[] pHexSet = new string[40];
 
@@ -161,15 +162,19 @@ namespace WinFrmsApp {
 			}
 			
 			CntErr = 0;				
-			int leng = mHex.Length;
-			// A display frame is at least 26 bytes, and each byte is three characters ("XX "), so
-			// 26 * 3 = 78 characters. A shorter buffer is kept so the next tick can finish it.
-			if(leng < 78) return;
+			int leng;
+			string[] hexList;
+			lock(mHexLock) {
+				leng = mHex.Length;
+				// A display frame is at least 26 bytes, and each byte is three characters ("XX "), so
+				// 26 * 3 = 78 characters. A shorter buffer is kept so the next tick can finish it.
+				if(leng < 78) return;
 			
-			string[] hexList = mHex.Split(' ');
-			// The buffer is cleared before parsing, so bytes that arrive during parsing start a
-			// new frame rather than being added to this one.
-			mHex = "";
+				hexList = mHex.Split(' ');
+				// The buffer is cleared before parsing, so bytes that arrive during parsing start a
+				// new frame rather than being added to this one.
+				mHex = "";
+			}
 			// Only a frame whose second byte is "00" is taken as a display frame; the first 26
 			// bytes are parsed and checked, anything else in the buffer is dropped.
 			if(hexList[1] == "00" && leng >= 78)
@@ -240,11 +245,10 @@ namespace WinFrmsApp {
 					if(mHex.Length >= 3)
 					{
 						stSend.hexSetup = mHex.Split(' ');
-						Tms.uHexSetupToIntArray();
-						// The device is accepted only when its reply to ASK starts with the bytes
-						// 223 and 6 (DF 06). Otherwise the port is closed and the next port is
-						// tried.
-						if(stSend.intSetup[0] == 223 && stSend.intSetup[1] == 6)
+						// The device is accepted only when its whole reply to ASK reads as hex and
+						// starts with the bytes 223 and 6 (DF 06). Otherwise the port is closed and
+						// the next port is tried.
+						if(Tms.uHexSetupToIntArray() && stSend.intSetup[0] == 223 && stSend.intSetup[1] == 6)
 						{
 							stSystem.sPort = xPort.PortName;
 							return true;
@@ -275,8 +279,8 @@ namespace WinFrmsApp {
 				xPort.Read(buffer, 0 , byteRead);
 				string txtInData = ByteArrayToHexString(buffer);
 				// This handler runs on a serial worker thread and appends to mHex, which the UI
-				// timers read and clear, so a chunk can fall between a read and a clear.
-				mHex = mHex + txtInData;
+				// timers read and clear; the lock keeps a chunk from falling between a read and a clear.
+				lock(mHexLock) mHex = mHex + txtInData;
 			} catch {}
 		}
 		
@@ -522,7 +526,7 @@ namespace WinFrmsApp {
 		stSystem.sLogFolder = s.LogFolder;
 		stSystem.sLogPath = s.LogPath;
 		// An empty LogPath means first run. A default folder under Documents is created, opened to
-		// Users, and saved to the settings.
+		// the current user, and saved to the settings.
 		if(stSystem.sLogPath == "")
 		{
 			string uPath = Environment.GetFolderPath(Environment.SpecialFolder.Personal)
@@ -606,9 +610,9 @@ namespace WinFrmsApp {
 		if(Dir.Exists && Environment.OSVersion.Platform == PlatformID.Win32NT){
 			DirectorySecurity Acl = Directory.GetAccessControl(linePath);
 
-			// Gives the local "Users" group full control that is inherited by subfolders and
-			// files. This rule is added every time the program starts.
-			Acl.AddAccessRule(new FileSystemAccessRule("Users",
+			// Gives the current user full control that is inherited by subfolders and files, and
+			// no one else. This rule is added every time the program starts.
+			Acl.AddAccessRule(new FileSystemAccessRule(System.Security.Principal.WindowsIdentity.GetCurrent().User,
 			                                          FileSystemRights.FullControl,
 			                                          InheritanceFlags.ContainerInherit | InheritanceFlags.ObjectInherit,
 			                                          PropagationFlags.None,
@@ -710,9 +714,8 @@ namespace WinFrmsApp {
 
 			string[] hexList = mHex.Split(' ');
 			stSend.hexSetup = hexList;
-			Tms.uHexSetupToIntArray();
 
-			if(Tms.uCheckSum("set"))
+			if(Tms.uHexSetupToIntArray() && Tms.uCheckSum("set"))
 			{
 				stSystem.sPort = com;
 				return true;

@@ -240,7 +240,7 @@ namespace nsTms
             }
         }
         /// <summary>HexStringSetupToIntArray</summary>
-        public static void uHexSetupToIntArray()
+        public static bool uHexSetupToIntArray()
         {
             try
             {
@@ -254,15 +254,16 @@ namespace nsTms
                     {
                         stSend.hexSetup[i] = "0";
                     }
-                    // Each entry must be hex in 0..FF; a bad entry ends the loop in the empty
-                    // catch and leaves the later intSetup entries unchanged.
+                    // Each entry must be hex in 0..FF; a bad or missing entry ends the loop in the
+                    // catch, which returns false so the caller does not take the frame.
                     stSend.intSetup[i] = Convert.ToByte(stSend.hexSetup[i], 16);
                 }
             }
             catch
             {
-
+                return false;
             }
+            return true;
         }
 
         /// <summary>整數轉電壓字串</summary>
@@ -392,11 +393,12 @@ namespace nsTms
                     sk1.Close();
                     sk1 = Microsoft.Win32.Registry.LocalMachine.OpenSubKey(runKey, true);
                     sk1.SetValue(AppName, Application.ExecutablePath.ToString());
-                    sk1.Close();
                 }
+                sk1.Close();
             }
             else
             {
+                sk1.Close();
                 sk1 = Microsoft.Win32.Registry.LocalMachine.OpenSubKey(runKey, true);
                 // With the second argument false, a missing value does not throw.
                 sk1.DeleteValue(AppName, false);
