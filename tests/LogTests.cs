@@ -21,12 +21,12 @@ namespace TMS205Light.Tests
             stSystem.sActLog = true;
             stSystem.sLogCount = 0;
             WinFrmsApp.frmlogs.uSaveLog();
-            string first = stSystem.sLogFlie;
+            string first = stSystem.sLogFile;
             for (int i = 0; i < 3; i++) Tick(Main, "timeLog_Tick");
 
             Assert.Equal(3, File.ReadAllLines(first).Length);   // header and a line a second
-            Assert.NotEqual(first, stSystem.sLogFlie);
-            string[] next = File.ReadAllLines(stSystem.sLogFlie);
+            Assert.NotEqual(first, stSystem.sLogFile);
+            string[] next = File.ReadAllLines(stSystem.sLogFile);
             Assert.EndsWith(" 2 0 T1 T2 T3 T4 T5 F1 F2 F3 P1 W1*", next[0]);
             Assert.EndsWith(" 35 30 30 30 30 0 0 0 0 0*", next[1]);
 

@@ -84,7 +84,7 @@ namespace TMS205Light.Tests
             File.WriteAllText(first, "");
             string second = Tms.uLogFileName();
             Assert.Matches(@"TMS_\d{6}_\d{6}\.log$", second);
-            Assert.Equal(second, stSystem.sLogFlie);
+            Assert.Equal(second, stSystem.sLogFile);
             Assert.Equal(second, s.LogFile);
         }
     }

@@ -15,7 +15,7 @@ namespace WinFrmsApp
         /// <summary>
         /// Hysteresis flag per fan, indexed the same way as the rows of nFanPw.
         /// </summary>
-        bool[] nFanHsy = new bool[7];
+        bool[] nFanHys = new bool[7];
 
         Properties.Settings s = Properties.Settings.Default;
 
@@ -23,7 +23,7 @@ namespace WinFrmsApp
         {
             InitializeComponent();
             uStartSetup();
-            // This must run after uStartSetup has filled nFanPw and nFanHsy, because setting the
+            // This must run after uStartSetup has filled nFanPw and nFanHys, because setting the
             // index fires cboBxFan_SelectedIndexChanged, which loads fan 1 into the controls.
             this.cboBxFan.SelectedIndex = 0;
         }
@@ -98,13 +98,13 @@ namespace WinFrmsApp
                 rdoBt9.Visible = false;
                 rdoBt10.Visible = false;
             }
-            nFanHsy[0] = s.Hys0;
-            nFanHsy[1] = s.Hys1;
-            nFanHsy[2] = s.Hys2;
-            nFanHsy[3] = s.Hys3;
-            nFanHsy[4] = s.Hys4;
-            nFanHsy[5] = s.Hys5;
-            nFanHsy[6] = s.Hys6;
+            nFanHys[0] = s.Hys0;
+            nFanHys[1] = s.Hys1;
+            nFanHys[2] = s.Hys2;
+            nFanHys[3] = s.Hys3;
+            nFanHys[4] = s.Hys4;
+            nFanHys[5] = s.Hys5;
+            nFanHys[6] = s.Hys6;
             // Row 0 is copied as well, so Save writes it back unchanged.
             for (int n = 0; n <= 6; n++)
             {
@@ -143,7 +143,7 @@ namespace WinFrmsApp
 
         /// <summary>
         /// Loads fan c+1 into the controls. Changing Checked or Text here fires the change
-        /// handlers, which write the same values back into nFanPw and nFanHsy.
+        /// handlers, which write the same values back into nFanPw and nFanHys.
         /// </summary>
         private void uFanPowerSet(int c)
         {
@@ -194,22 +194,22 @@ namespace WinFrmsApp
             switch (n)
             {
                 case 1:
-                    cmp= nFanHsy[1];
+                    cmp= nFanHys[1];
                     break;
                 case 2:
-                    cmp = nFanHsy[2];
+                    cmp = nFanHys[2];
                     break;
                 case 3:
-                    cmp = nFanHsy[3];
+                    cmp = nFanHys[3];
                     break;
                 case 4:
-                    cmp = nFanHsy[4];
+                    cmp = nFanHys[4];
                     break;
                 case 5:
-                    cmp = nFanHsy[5];
+                    cmp = nFanHys[5];
                     break;
                 case 6:
-                    cmp = nFanHsy[6];
+                    cmp = nFanHys[6];
                     break;
                 default:
                     cmp = false;
@@ -336,12 +336,12 @@ namespace WinFrmsApp
         private void uFanAutoModeSet()
         {
 
-            s.Hys1 = nFanHsy[1];
-            s.Hys2 = nFanHsy[2];
-            s.Hys3 = nFanHsy[3];
-            s.Hys4 = nFanHsy[4];
-            s.Hys5 = nFanHsy[5];
-            s.Hys6 = nFanHsy[6];
+            s.Hys1 = nFanHys[1];
+            s.Hys2 = nFanHys[2];
+            s.Hys3 = nFanHys[3];
+            s.Hys4 = nFanHys[4];
+            s.Hys5 = nFanHys[5];
+            s.Hys6 = nFanHys[6];
             s.FanAt1 = nsTms.stSystem.sFanAtPw[1, 0];
             s.FanAt2 = nsTms.stSystem.sFanAtPw[2, 0];
             s.FanAt3 = nsTms.stSystem.sFanAtPw[3, 0];
@@ -364,16 +364,16 @@ namespace WinFrmsApp
             string[] p1 = new string[6]; string[] p2 = new string[6]; string[] p3 = new string[6];
             string[] p4 = new string[6]; string[] p5 = new string[6]; string[] p6 = new string[6];
 
-            int fFanPw;
+            int i;
             // Each of the six auto values, columns 3 to 8, is padded to three digits.
-            for (fFanPw = 0; fFanPw <= 5; fFanPw++)
+            for (i = 0; i <= 5; i++)
             {
-                p1[fFanPw] = nsTms.stSystem.sFanAtPw[1, fFanPw + 3].ToString("000");
-                p2[fFanPw] = nsTms.stSystem.sFanAtPw[2, fFanPw + 3].ToString("000");
-                p3[fFanPw] = nsTms.stSystem.sFanAtPw[3, fFanPw + 3].ToString("000");
-                p4[fFanPw] = nsTms.stSystem.sFanAtPw[4, fFanPw + 3].ToString("000");
-                p5[fFanPw] = nsTms.stSystem.sFanAtPw[5, fFanPw + 3].ToString("000");
-                p6[fFanPw] = nsTms.stSystem.sFanAtPw[6, fFanPw + 3].ToString("000");
+                p1[i] = nsTms.stSystem.sFanAtPw[1, i + 3].ToString("000");
+                p2[i] = nsTms.stSystem.sFanAtPw[2, i + 3].ToString("000");
+                p3[i] = nsTms.stSystem.sFanAtPw[3, i + 3].ToString("000");
+                p4[i] = nsTms.stSystem.sFanAtPw[4, i + 3].ToString("000");
+                p5[i] = nsTms.stSystem.sFanAtPw[5, i + 3].ToString("000");
+                p6[i] = nsTms.stSystem.sFanAtPw[6, i + 3].ToString("000");
             }
 
             // Fan Setting
@@ -520,7 +520,7 @@ namespace WinFrmsApp
             }
             // The flag is stored for the fan selected at this moment. In uFanPowerSet it is set
             // after the other fields, so it reads the flag of the newly loaded fan.
-            nFanHsy[n] = flg;
+            nFanHys[n] = flg;
 
         }
     }

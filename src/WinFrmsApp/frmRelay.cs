@@ -167,7 +167,7 @@ namespace WinFrmsApp
             nsTms.stSystem.sActFrmRelay = true;
             pCnt = s.RelaySec;
             labCnt.Text = pCnt.ToString();
-            txtBox.Text = uRelayMeg();
+            txtBox.Text = uRelayMsg();
             timeRelay.Enabled = true;
         }
 
@@ -182,7 +182,7 @@ namespace WinFrmsApp
             {
                 pCnt--;
                 labCnt.Text = pCnt.ToString() + " sec";
-                txtBox.Text = uRelayMeg();
+                txtBox.Text = uRelayMsg();
 
                 // Uses <= so a RelaySec of zero or less fires on the first tick, one second after
                 // opening.
@@ -210,7 +210,7 @@ namespace WinFrmsApp
         /// Builds one line per tripped channel, for example "Temp CH3 85c". Returns an empty string
         /// if no alarm flag is set.
         /// </summary>
-        string uRelayMeg()
+        string uRelayMsg()
         {
             int mChL = 1;
             if (pExt) { mChL = 2; }

@@ -917,13 +917,13 @@ namespace WinFrmsApp
             return x;
         }
         /// <summary>
-        /// Example: choosing "C:\logs\tms.log" gives f = "tms.log", z = "tms", sLogPath =
-        /// "C:\logs\tms" and sLogFolder = "C:\logs\". Removing four characters assumes the name
-        /// ends in a four-character extension such as ".log".
+        /// Example: choosing "C:\logs\tms.log" gives fileName = "tms.log", name = "tms",
+        /// sLogPath = "C:\logs\tms" and sLogFolder = "C:\logs\". Removing four characters
+        /// assumes the name ends in a four-character extension such as ".log".
         /// </summary>
         private void uFileBrowse()
         {
-            string f;
+            string fileName;
             saveFileDialog1.InitialDirectory = nsTms.stSystem.sLogFolder;
             saveFileDialog1.CheckPathExists  = true ;
             saveFileDialog1.DefaultExt       = "log" ;
@@ -932,20 +932,20 @@ namespace WinFrmsApp
             saveFileDialog1.RestoreDirectory = true ;
             if(saveFileDialog1.ShowDialog() == DialogResult.OK)
             {
-                string y = saveFileDialog1.FileName;
-                f = Path.GetFileName(saveFileDialog1.FileName);
-                string z = nsTms.Tms.uLeft(f, f.Length -4);
+                string path = saveFileDialog1.FileName;
+                fileName = Path.GetFileName(saveFileDialog1.FileName);
+                string name = nsTms.Tms.uLeft(fileName, fileName.Length -4);
 
-                txtFileName.Text = y;
-                nsTms.stSystem.sLogFlie = y;
-                nsTms.stSystem.sFlieName = z;
-                nsTms.stSystem.sLogPath = nsTms.Tms.uLeft(y, y.Length - 4);
-                nsTms.stSystem.sLogFolder = nsTms.Tms.uLeft(y, y.Length - f.Length);
+                txtFileName.Text = path;
+                nsTms.stSystem.sLogFile = path;
+                nsTms.stSystem.sFileName = name;
+                nsTms.stSystem.sLogPath = nsTms.Tms.uLeft(path, path.Length - 4);
+                nsTms.stSystem.sLogFolder = nsTms.Tms.uLeft(path, path.Length - fileName.Length);
 
                 s.LogFolder = nsTms.stSystem.sLogFolder;
                 s.LogPath = nsTms.stSystem.sLogPath;
-                s.LogFileName = z;
-                s.LogFile = y;
+                s.LogFileName = name;
+                s.LogFile = path;
                 // The new path is stored in both nsTms.stSystem and the saved settings, so the
                 // choice survives a restart.
                 s.Save();
@@ -980,34 +980,34 @@ namespace WinFrmsApp
         /// </summary>
         static public bool uSaveLog()
         {
-            string t;
-            string y = uChkLogRec();
+            string header;
+            string channels = uChkLogRec();
 
-            string x = Properties.Settings.Default.FlowSet1.ToString() + " " +
+            string flowTube = Properties.Settings.Default.FlowSet1.ToString() + " " +
             Properties.Settings.Default.TubeSet1.ToString() + " " +
             Properties.Settings.Default.FlowSet2.ToString() + " " +
             Properties.Settings.Default.TubeSet2.ToString();
 
-            t = x + " " + nsTms.stSystem.sLogTime.ToString() + y;
+            header = flowTube + " " + nsTms.stSystem.sLogTime.ToString() + channels;
 
-            string w = nsTms.Tms.uLogFileName();
+            string logFile = nsTms.Tms.uLogFileName();
             bool er;
 
             try 
             {
                 // FileMode.Append creates the file when it does not exist, so the first recording
                 // to a new name still gets a header.
-                FileStream objfile = new FileStream(w, System.IO.FileMode.Append, System.IO.FileAccess.Write);
+                FileStream objfile = new FileStream(logFile, System.IO.FileMode.Append, System.IO.FileAccess.Write);
                 StreamWriter sw = new StreamWriter(objfile, System.Text.Encoding.UTF8);
-                sw.WriteLine(t);
+                sw.WriteLine(header);
                 sw.Flush();
                 sw.Close();
                 objfile.Close();
                 er = false;
             }
-            catch (Exception g)
+            catch (Exception ex)
             {
-                System.Windows.Forms.MessageBox.Show(g.Message, "log save", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Error);
+                System.Windows.Forms.MessageBox.Show(ex.Message, "log save", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Error);
                 er = true;
             }
             return er;

@@ -9,7 +9,7 @@ namespace WinFrmsApp
         public frmviewer()
         {
             InitializeComponent();
-            uLoadLog(nsTms.stSystem.sLogFlie);
+            uLoadLog(nsTms.stSystem.sLogFile);
         }
 
         private void btnOpen_Click(object sender, EventArgs e)

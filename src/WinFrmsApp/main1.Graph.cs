@@ -38,7 +38,7 @@ namespace WinFrmsApp
         /// are rewritten and the panel is cleared first. Any group value other than 1..3 falls
         /// through to the flow graph.
         /// </summary>
-        private void uGrapDrawing(bool change)
+        private void uGraphDrawing(bool change)
         {
             Graphics g;
 
@@ -327,18 +327,18 @@ namespace WinFrmsApp
         {
             int x1, x2, y1, y2;
             int i, j;
-            int tmpV;
+            int til;
 
             if (nsTms.stSystem.sExtBoard)
             {
-                tmpV = 6;
+                til = 6;
             }
             else
             {
-                tmpV = 3;
+                til = 3;
             }
 
-            for (i = 0; i < tmpV; i++)
+            for (i = 0; i < til; i++)
             {
                 if (nsTms.stSystem.sChGF[i])
                 {
@@ -365,18 +365,18 @@ namespace WinFrmsApp
         {
             int x1, x2, y1, y2;
             int i, j;
-            int tmpV;
+            int til;
 
             if (nsTms.stSystem.sExtBoard)
             {
-                tmpV = 2;
+                til = 2;
             }
             else
             {
-                tmpV = 1;
+                til = 1;
             }
 
-            for (i = 0; i < tmpV; i++)
+            for (i = 0; i < til; i++)
             {
                 if (nsTms.stSystem.sChGP[i])
                 {
@@ -401,18 +401,18 @@ namespace WinFrmsApp
         {
             int x1, x2, y1, y2;
             int i, j;
-            int tmpV;
+            int til;
 
             if (nsTms.stSystem.sExtBoard)
             {
-                tmpV = 2;
+                til = 2;
             }
             else
             {
-                tmpV = 1;
+                til = 1;
             }
 
-            for (i = 0; i < tmpV; i++)
+            for (i = 0; i < til; i++)
             {
                 if (nsTms.stSystem.sChGFL[i])
                 {
@@ -483,18 +483,18 @@ namespace WinFrmsApp
         {
             int x1, x2, y1, y2;
             int i, j;
-            int tmpV;
+            int til;
 
             if (nsTms.stSystem.sExtBoard)
             {
-                tmpV = 6;
+                til = 6;
             }
             else
             {
-                tmpV = 3;
+                til = 3;
             }
 
-            for (i = 0; i < tmpV; i++)
+            for (i = 0; i < til; i++)
             {
                 if (nsTms.stSystem.sChGF[i])
                 {
@@ -523,18 +523,18 @@ namespace WinFrmsApp
         {
             int x1, x2, y1, y2;
             int i, j;
-            int tmpV;
+            int til;
 
             if (nsTms.stSystem.sExtBoard)
             {
-                tmpV = 2;
+                til = 2;
             }
             else
             {
-                tmpV = 1;
+                til = 1;
             }
 
-            for (i = 0; i < tmpV; i++)
+            for (i = 0; i < til; i++)
             {
                 if (nsTms.stSystem.sChGP[i])
                 {
@@ -563,18 +563,18 @@ namespace WinFrmsApp
         {
             int x1, x2, y1, y2;
             int i, j;
-            int tmpV;
+            int til;
 
             if (nsTms.stSystem.sExtBoard)
             {
-                tmpV = 2;
+                til = 2;
             }
             else
             {
-                tmpV = 1;
+                til = 1;
             }
 
-            for (i = 0; i < tmpV; i++)
+            for (i = 0; i < til; i++)
             {
                 if (nsTms.stSystem.sChGFL[i])
                 {
@@ -616,7 +616,7 @@ namespace WinFrmsApp
             // written.
             try
             {                
-                FileStream   writerFileStream = new FileStream(nsTms.stSystem.sLogFlie, FileMode.Append, FileAccess.Write);
+                FileStream   writerFileStream = new FileStream(nsTms.stSystem.sLogFile, FileMode.Append, FileAccess.Write);
                 StreamWriter writerStreamWriter = new StreamWriter(writerFileStream, System.Text.Encoding.UTF8);
 
                 writerStreamWriter.WriteLine(strUI);

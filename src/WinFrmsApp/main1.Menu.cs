@@ -54,7 +54,7 @@ namespace WinFrmsApp
             s.Save();
             // The graph is redrawn straight away so the new choice shows without waiting for a
             // tick.
-            uGrapDrawing(true);
+            uGraphDrawing(true);
         }
         /// <summary>
         /// This restores the menu check marks from the saved settings s. It only sets marks and

@@ -18,15 +18,14 @@ namespace WinFrmsApp
         /// </summary>
         private void uCheckAlarmRelay()
         {
-            int e, d, f;
+            int boards, d, f;
             String msg;
             Boolean pAlarm = false;
             Boolean pRelay = false;
 
-            // e is the number of boards: 1 gives 5 temperature channels and 1 pump and flow
-            // channel, 2 gives 10 and 2.
-            if (stSystem.sExtBoard) { e = 2; } else { e = 1; }
-            for (d = 0; d < e * 5; d++)
+            // One board gives 5 temperature channels and 1 pump and flow channel, two give 10 and 2.
+            if (stSystem.sExtBoard) { boards = 2; } else { boards = 1; }
+            for (d = 0; d < boards * 5; d++)
             {
                 if (stSystem.schAlarmT[d])
                 {
@@ -75,7 +74,7 @@ namespace WinFrmsApp
                     stSystem.sRelayStaT[d] = false;
                 }
             }
-            for (f = 0; f < e; f++)
+            for (f = 0; f < boards; f++)
             {
                 // Pump and flow limits work the other way from temperature: they trip when the
                 // reading falls to or below the limit, so a stopped pump reading 0 RPM trips any
@@ -645,22 +644,22 @@ namespace WinFrmsApp
                     gTime = 0;
                     stSystem.sActGraph += 1;
                     if (stSystem.sActGraph >= 5) { stSystem.sActGraph = 1; }
-                    uGrapDrawing(true);
+                    uGraphDrawing(true);
                 }
                 else
                 {
-                    uGrapDrawing(false);
+                    uGraphDrawing(false);
                 }
             }
             else
             {
-                uGrapDrawing(false);
+                uGraphDrawing(false);
             }
         }
 
         private void panel1_Paint(object sender, PaintEventArgs e)
         {
-            uGrapDrawing(false);
+            uGraphDrawing(false);
         }
     }
 }

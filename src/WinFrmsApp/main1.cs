@@ -430,7 +430,7 @@ namespace WinFrmsApp {
 		uSensorColor();
 		GraphBox();
 		uNickName();
-		uGrapDrawing(true);
+		uGraphDrawing(true);
 		TopMost = s.AlwayTop;
 		labfLk1.Text = stSystem.sFlowUnit;
 		labfLk2.Text = stSystem.sFlowUnit;
@@ -537,17 +537,17 @@ namespace WinFrmsApp {
 			SetDirectorySecurity(uPath);
 			stSystem.sLogFolder = uPath;
 			stSystem.sLogPath = uPath + @"\TMS";
-			stSystem.sLogFlie = uPath + @"\TMS.log";
-			stSystem.sFlieName = "TMS";
+			stSystem.sLogFile = uPath + @"\TMS.log";
+			stSystem.sFileName = "TMS";
 			s.LogFolder = stSystem.sLogFolder;
 			s.LogPath = stSystem.sLogPath;
-			s.LogFile = stSystem.sLogFlie;
-			s.LogFileName = stSystem.sFlieName;
+			s.LogFile = stSystem.sLogFile;
+			s.LogFileName = stSystem.sFileName;
 			s.Save();
 		} else {
 			SetDirectorySecurity(stSystem.sLogFolder);
-			stSystem.sLogFlie = s.LogFile;
-			stSystem.sFlieName = s.LogFileName;
+			stSystem.sLogFile = s.LogFile;
+			stSystem.sFileName = s.LogFileName;
 		}
 
 		stSystem.sActGraph = s.sGraphItem;
@@ -630,7 +630,7 @@ namespace WinFrmsApp {
 			case 4: Form frmFan = new FrmFan(); frmFan.ShowDialog(); break;
 			case 5: Form frmPump = new frmpumps(); frmPump.ShowDialog(); break;
 			case 6: Form frmLog = new frmlogs(); frmLog.ShowDialog(); break;
-			case 7: Form frmWiew = new frmviewer(); frmWiew.Show(); break;
+			case 7: Form frmView = new frmviewer(); frmView.Show(); break;
 			default : break;
 		}
 	}

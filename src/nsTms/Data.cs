@@ -95,10 +95,10 @@ namespace nsTms
         /// <summary>
         /// Full path of the current log file, set by uLogFileName.
         /// </summary>
-        public static string sLogFlie;
+        public static string sLogFile;
         public static string sLogPath;
         public static string sLogFolder;
-        public static string sFlieName;
+        public static string sFileName;
         public static string sLogNote;
 
         public static int sActGraph = 0;

@@ -532,7 +532,7 @@ namespace nsTms
             {
                 sT = log_pathLH;
             }
-            stSystem.sLogFlie = sT;
+            stSystem.sLogFile = sT;
             // The chosen name is also saved to the settings so it is kept after a restart.
             Properties.Settings.Default.LogFile = sT;
             Properties.Settings.Default.Save();
