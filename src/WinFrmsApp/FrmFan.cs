@@ -229,8 +229,7 @@ namespace WinFrmsApp
         /// </summary>
         private void uTempChk(int n)
         {
-            int v = n;
-            switch (v)
+            switch (n)
             { 
                 case 1:
                     rdoBt1.Checked = true;

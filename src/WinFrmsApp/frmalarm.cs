@@ -21,8 +21,7 @@ namespace WinFrmsApp
 		private void btnLog_Click(object sender, EventArgs e)
 		{
 			nsTms.stSystem.sLogNote = "alarm";
-			Form uforms = new FrmNote();
-			uforms.ShowDialog();
+			new FrmNote().ShowDialog();
 		}
 
 		private void btnSave_Click(object sender, EventArgs e)
@@ -113,7 +112,7 @@ namespace WinFrmsApp
                 mark = "F";
                 // The Fahrenheit label is computed from the Celsius slider value, which is what
                 // gets stored. Example: 50 becomes 32 + 50 * 1.8 = 122.0.
-                double double_temp = 32f + (double)val * 1.8;
+                double double_temp = 32f + val * 1.8;
                 temp = double_temp.ToString("0.0");
             }
 
@@ -162,7 +161,7 @@ namespace WinFrmsApp
                         }
                         else
                         {
-                            double double_temp = 32f + (double)goffval * 1.8;
+                            double double_temp = 32f + goffval * 1.8;
                             temp = double_temp.ToString("0.0");
                         }
 
@@ -203,7 +202,7 @@ namespace WinFrmsApp
                 }
                 else
                 {
-                    double double_temp = 32f + (double)val[i] * 1.8;
+                    double double_temp = 32f + val[i] * 1.8;
                     temp = double_temp.ToString("0.0");
                     mark = "F";
                 }
@@ -526,7 +525,7 @@ namespace WinFrmsApp
         /// </summary>
         private void checkBox1_CheckedChanged(object sender, EventArgs e)
         {
-            bool val=checkBox1.Checked?true:false;
+            bool val = checkBox1.Checked;
             chkT1.Checked = val;
             chkT2.Checked = val;
   chkT3.Checked = val;

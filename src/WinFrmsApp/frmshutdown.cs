@@ -28,8 +28,7 @@ namespace WinFrmsApp
     private void btnLog_Click(object sender, EventArgs e)
     {
       stSystem.sLogNote = "relay";
-      Form FrmFile = new FrmNote();
-      FrmFile.ShowDialog();
+      new FrmNote().ShowDialog();
     }
     private void btnSave_Click(object sender, EventArgs e)
     {
@@ -392,8 +391,7 @@ namespace WinFrmsApp
       {
         // The GPM entry is converted back to LPM with the 3.7853 used for display, and then
         // rounded to one decimal. Example: 10.01 GPM is stored as 37.9.
-        float tm = (val * 3.7853f);
-        val = Convert.ToSingle(tm.ToString("0.0"));
+        val = Convert.ToSingle((val * 3.7853f).ToString("0.0"));
       }
       s.RelayFL1 = val;
 
@@ -502,9 +500,7 @@ namespace WinFrmsApp
 
     private void checkBox1_CheckedChanged(object sender, EventArgs e)
     {
-      bool onOff;
-      if (checkBox1.Checked) onOff = true;
-      else  onOff = false;
+      bool onOff = checkBox1.Checked;
 
       // This also sets the disabled and hidden channel checkboxes, and their state is saved with
       // the rest.

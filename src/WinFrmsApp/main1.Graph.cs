@@ -715,7 +715,7 @@ namespace WinFrmsApp
                 nsTms.stSystem.sRelayT[i] = tRelayT[i];
             }
 
-            nsTms.stSystem.schAlarmP[0] = s. ChAlarmP1;
+            nsTms.stSystem.schAlarmP[0] = s.ChAlarmP1;
             nsTms.stSystem.schAlarmP[1] = s.ChAlarmP2;
             nsTms.stSystem.schAlarmFL[0] = s.ChAlarmFL1;
             nsTms.stSystem.schAlarmFL[1] = s.ChAlarmFL2;
@@ -1015,7 +1015,6 @@ namespace WinFrmsApp
         protected void uFrmShow(Form frm, bool n)
         {
             bool isOpen = false;
-            isOpen = false;
             foreach (Form f in Application.OpenForms)
             {
                 if (f.GetType() == frm.GetType())

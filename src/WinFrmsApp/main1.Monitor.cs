@@ -198,8 +198,7 @@ namespace WinFrmsApp
                 // second dialog from opening while one is showing.
                 if (!stSystem.sActFrmRelay)
                 {
-                    frmRelay relayForm = new frmRelay();
-                    relayForm.ShowDialog();
+                    new frmRelay().ShowDialog();
                 }
             }
         }
@@ -400,7 +399,7 @@ namespace WinFrmsApp
                 tmp = stReceive.intDisplay[i + 20];
                 tmp1 = stSend.intSetup[i + 31];
                 tmp2 = stSend.intSetup[i + 33];
-                fTmp = (float)tmp * (float)Tms.uFlowTorRate(tmp1, tmp2);
+                fTmp = tmp * Tms.uFlowTorRate(tmp1, tmp2);
                 stData.rFlow[i] = fTmp;
                 if (fTmp > 0)
                 {

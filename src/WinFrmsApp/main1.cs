@@ -85,10 +85,9 @@ namespace WinFrmsApp {
 
 		void main1_FormClosing(object sender, FormClosingEventArgs e)
 		{
-			string reason = e.CloseReason.ToString();
 			// Only a close by the user is handled here; shutdown and other closes go ahead. When
 			// the exit warning is on and the user says No, the close is cancelled.
-			if(reason == "UserClosing")
+			if(e.CloseReason == CloseReason.UserClosing)
 			{
 				if(stSystem.sDownMsg) 
 				{
@@ -286,8 +285,8 @@ namespace WinFrmsApp {
 		
 		//---- SerialError Event ------
 		void xPort_ErrorReceived(object sender, System.IO.Ports.SerialErrorReceivedEventArgs e)
-		{ SerialError err = e.EventType;
-			switch(err)
+		{
+			switch(e.EventType)
 			{
 				// A parity error closes the port. The missing data then makes timeCOM start the
 				// port failure handling; the other error types are ignored.
@@ -358,7 +357,7 @@ namespace WinFrmsApp {
 			s.StartWin = false;
 			StripMnu1.Checked = false;
 		} else {
-			rkApp.SetValue("TMSv3Beta", Application.ExecutablePath.ToString());
+			rkApp.SetValue("TMSv3Beta", Application.ExecutablePath);
 			s.StartWin = true;
 			StripMnu1.Checked = true;
 		}
@@ -624,13 +623,13 @@ namespace WinFrmsApp {
 	void mBtnRun(int n)
 	{
 		switch (n) {
-			case 1: Form frmSet = new frmsetting(); frmSet.ShowDialog(); break;
-			case 2: Form frmAlarm = new frmalarm(); frmAlarm.ShowDialog(); break;
-			case 3: Form frmShut = new frmshutdown(); frmShut.ShowDialog(); break;
-			case 4: Form frmFan = new FrmFan(); frmFan.ShowDialog(); break;
-			case 5: Form frmPump = new frmpumps(); frmPump.ShowDialog(); break;
-			case 6: Form frmLog = new frmlogs(); frmLog.ShowDialog(); break;
-			case 7: Form frmView = new frmviewer(); frmView.Show(); break;
+			case 1: new frmsetting().ShowDialog(); break;
+			case 2: new frmalarm().ShowDialog(); break;
+			case 3: new frmshutdown().ShowDialog(); break;
+			case 4: new FrmFan().ShowDialog(); break;
+			case 5: new frmpumps().ShowDialog(); break;
+			case 6: new frmlogs().ShowDialog(); break;
+			case 7: new frmviewer().Show(); break;
 			default : break;
 		}
 	}
@@ -696,7 +695,6 @@ namespace WinFrmsApp {
   //------ Check Port for StartUp PC -------
 	bool uCheckPort(string com)
 	{
-		int leng;
 		try {
 			if(xPort.IsOpen)  xPort.Close();
 			mSetSerialPort();
@@ -709,11 +707,9 @@ namespace WinFrmsApp {
 			// "set" checksum, which is stricter than the scan in uPortScan.
 			Thread.Sleep(500);
 			if(mHex == "") return false;
-			leng = mHex.Length;
-			if(leng < 78) return false;
+			if(mHex.Length < 78) return false;
 
-			string[] hexList = mHex.Split(' ');
-			stSend.hexSetup = hexList;
+			stSend.hexSetup = mHex.Split(' ');
 
 			if(Tms.uHexSetupToIntArray() && Tms.uCheckSum("set"))
 			{
@@ -739,7 +735,7 @@ namespace WinFrmsApp {
 		// 03, D2. An odd-length string throws here on the last single character.
 		byte[] buffer = new byte[s.Length / 2];
 		for (int i = 0; i < s.Length; i += 2)
-			buffer[i / 2] = (byte)Convert.ToByte(s.Substring(i, 2), 16);
+			buffer[i / 2] = Convert.ToByte(s.Substring(i, 2), 16);
 		return buffer;
 	}
 

@@ -37,7 +37,7 @@ namespace nsTms
                 {
                     // A length running past the end is clipped to the rest of the string, so
                     // uMid("ABC", 2, 10) returns "BC".
-                    sReturn = sString.Substring(nStart).ToString();
+                    sReturn = sString.Substring(nStart);
                 }
             }
             else
@@ -230,7 +230,7 @@ namespace nsTms
                 // upper-case "X2" bytes before it; a sum below 16 yields a single digit.
                 string c = Convert.ToString(chksum, 16);
                 c = uRight(c, 2);
-                t += c.ToString();
+                t += c;
                 return t;
             }
             catch (Exception)
@@ -392,7 +392,7 @@ namespace nsTms
                 {
                     sk1.Close();
                     sk1 = Microsoft.Win32.Registry.LocalMachine.OpenSubKey(runKey, true);
-                    sk1.SetValue(AppName, Application.ExecutablePath.ToString());
+                    sk1.SetValue(AppName, Application.ExecutablePath);
                 }
                 sk1.Close();
             }
@@ -457,8 +457,7 @@ namespace nsTms
         {
             float result;
             string s = txt.Trim();
-            // Reads from the untrimmed txt, so the Trim result on the line above is discarded.
-            s = txt.Replace(",", "");
+            s = s.Replace(",", "");
             try
             {
                 result = Convert.ToSingle(s);
