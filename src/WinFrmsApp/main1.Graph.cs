@@ -1,12 +1,7 @@
 using System;
-using System.Text;
 using System.Windows.Forms;
 using System.Drawing;
-using System.Diagnostics;
-using System.IO.Ports;
 using System.IO;
-
-using NS_xCtlProgressBar;
 
 namespace WinFrmsApp
 {

@@ -1,11 +1,5 @@
 using System;
-
-using System.Drawing.Drawing2D;
-using System.Globalization;
 using System.Windows.Forms;
-using System.Windows.Forms.DataVisualization.Charting;
-
-using System.Net.Sockets;
 
 namespace WinFrmsApp
 {

@@ -2,8 +2,6 @@ using System;
 using System.Windows.Forms;
 using System.Drawing;
 using NS_xCtlProgressBar;
-using System.IO.Ports;
-using Microsoft.Win32;
 using nsTms;
 
 namespace WinFrmsApp

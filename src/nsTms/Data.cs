@@ -1,7 +1,3 @@
-using WinFrmsApp;
-using System.IO.Ports;
-using System.Windows.Forms;
-
 namespace nsTms
 {
     /*********************************************

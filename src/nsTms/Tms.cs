@@ -1,8 +1,5 @@
 using System;
-using System.Linq;
 using System.Windows.Forms;
-using nsTms;
-using System.Net.NetworkInformation;
 using Properties = WinFrmsApp.Properties;
 
 
