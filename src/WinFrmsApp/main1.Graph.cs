@@ -89,11 +89,11 @@ namespace WinFrmsApp
                 case 1:
                     if(s.UnitTemp)
                     {
-                        labGpCap.Text = "Temperature Sensors(" + Convert.ToChar(176) +"C)";
+                        labGpCap.Text = "Temperature Sensors(" + Convert.ToChar(sDot) +"C)";
                     }
                     else
                     {
-                        labGpCap.Text = "Temperature Sensors(" + Convert.ToChar(176) + "F)";
+                        labGpCap.Text = "Temperature Sensors(" + Convert.ToChar(sDot) + "F)";
                     }
                     break;
                 case 2:

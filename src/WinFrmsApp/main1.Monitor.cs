@@ -259,7 +259,7 @@ namespace WinFrmsApp
         {
             xProgressBar[] xBarT = { xBarT1, xBarT2, xBarT3, xBarT4, xBarT5, xBarT6, xBarT7, xBarT8, xBarT9, xBarT10 };
             Label[] labTv = { labTv1, labTv2, labTv3, labTv4, labTv5, labTv6, labTv7, labTv8, labTv9, labTv10 };
-            String C = Convert.ToChar(0x00B0).ToString();
+            String C = Convert.ToChar(sDot).ToString();
             int f, tmp;
             int i, tmp1;
             float fTmp;
