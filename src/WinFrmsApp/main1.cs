@@ -513,8 +513,8 @@ namespace WinFrmsApp {
 		labfLk1.Text = stSystem.sFlowUnit;
 		labfLk2.Text = stSystem.sFlowUnit;
 
-		// A negative start value appears to hold off logging for the first few log timer ticks;
-		// this holds only if the log timer counts up from it.
+		// A negative start value holds off the log lines for the first three log timer ticks, as
+		// timeLog_Tick counts up from it and writes only once the count is above 0.
 		stSystem.sLogCount = -3;
 
 		stSystem.sRecLog = s.LogRecord;

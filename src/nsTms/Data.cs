@@ -121,7 +121,7 @@ namespace nsTms
     {
         /// <summary>
         /// Received frame of 26 bytes; index 25 of ChkSumData is the checksum that
-        /// uCheckSum("disp") compares with the sum of 0..24.
+        /// uCheckSum("dsp") compares with the sum of 0..24.
         /// </summary>
         public static int[] intDisplay = new int[26];
         public static int[] ChkSumData = new int[26];
