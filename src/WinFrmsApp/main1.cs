@@ -728,14 +728,14 @@ namespace WinFrmsApp {
 		return sb.ToString().ToUpper();
 	}
 	//--- Change to Hex Data ----
-	byte[] HexStringToByteArray(string s)
+	byte[] HexStringToByteArray(string hex)
 	{
-		s = s.Replace(" ", "");
+		hex = hex.Replace(" ", "");
 		// After the spaces are removed, every two characters make one byte: "CF 03 D2" gives CF,
 		// 03, D2. An odd-length string throws here on the last single character.
-		byte[] buffer = new byte[s.Length / 2];
-		for (int i = 0; i < s.Length; i += 2)
-			buffer[i / 2] = Convert.ToByte(s.Substring(i, 2), 16);
+		byte[] buffer = new byte[hex.Length / 2];
+		for (int i = 0; i < hex.Length; i += 2)
+			buffer[i / 2] = Convert.ToByte(hex.Substring(i, 2), 16);
 		return buffer;
 	}
 
