@@ -31,12 +31,12 @@ namespace nsProgram
                     Application.Run(new WinFrmsApp.main1());
                 else
                 {
-                    Form e = new WinFrmsApp.main1();
-                    e.WindowState = FormWindowState.Minimized;
+                    Form mainForm = new WinFrmsApp.main1();
+                    mainForm.WindowState = FormWindowState.Minimized;
                     // The form is hidden before Run so that the minimised window starts without
                     // being shown.
-                    e.Hide();
-                    Application.Run(e);
+                    mainForm.Hide();
+                    Application.Run(mainForm);
                 }//else End
             }//if End
             else

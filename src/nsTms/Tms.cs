@@ -49,8 +49,6 @@ namespace nsTms
         /// <summary>向左取字串函式(相當於VB的Left)</summary> 
         public static string uLeft(string sString, int nLength)
         {
-            string sReturn;
-
             // Asking for more characters than exist returns the whole string instead of throwing;
             // a negative length still throws.
             if (nLength > sString.Length)
@@ -58,23 +56,19 @@ namespace nsTms
                 nLength = sString.Length;
             }
 
-            sReturn = sString.Substring(0, nLength);
-
-            return sReturn;
+            return sString.Substring(0, nLength);
         }
 
         /// <summary>向右取字串函式(相當於VB的Right)</summary> 
         public static string uRight(string sString, int nLength)
         {
-            string sReturn;
             if (nLength > sString.Length)
             {
                 nLength = sString.Length;
             }
             // Starts nLength characters from the end, so uRight("1A3", 2) returns "A3"; the
             // checksum code relies on this to keep the low byte of a hex sum.
-            sReturn = sString.Substring(sString.Length - nLength, nLength);
-            return sReturn;
+            return sString.Substring(sString.Length - nLength, nLength);
         }
 
         /// <summary>Pump:10&amp;11</summary>
